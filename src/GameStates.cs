@@ -1,0 +1,13 @@
+using UnityEngine;
+
+/// <summary>
+/// Holds one state object per game phase.
+/// </summary>
+public struct GameStates {
+	public IGameState initial;
+	public IGameState actionPhase;
+	public IGameState pause;
+	public IGameState victory;
+	public IGameState defeat;
+	public IGameState loading;
+}
