@@ -17,7 +17,9 @@ public class ShowAds : MonoBehaviour {
 		}
 
 		//Fullscreen ad:
-		HZVideoAd.Show ();
+		if (HZVideoAd.IsAvailable ()) {
+			HZVideoAd.Show ();
+		}
 		HZInterstitialAd.Show ();
 		HZIncentivizedAd.Fetch ();
 

@@ -21,7 +21,7 @@ namespace Heyzap {
 		}
 	}
 
-	// A kind of ad that Fetch makes available.
+	// A kind of ad that Fetch makes available and Show uses up.
 	public class HZFetchedAd<T> {
 		static bool available;
 
@@ -34,7 +34,8 @@ namespace Heyzap {
 		}
 
 		public static void Show () {
-			Console.WriteLine (typeof (T).Name + " shown");
+			Console.WriteLine (typeof (T).Name + (available ? " shown" : " not available"));
+			available = false;
 		}
 	}
 

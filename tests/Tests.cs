@@ -13,11 +13,10 @@ public class Tests {
 	}
 
 	[Fact]
-	public void ShowAdsStartsTheSdkThenShowsEachAd () {
+	public void ShowAdsStartsTheSdkThenShowsEachFetchedAdOnce () {
 		Assert.Equal (new[] {
 			"Heyzap started with publisher id YOUR_HEYZAP_PUBLISHER_ID",
 			"banner shown at bottom",
-			"HZVideoAd shown",
 			"HZVideoAd shown",
 			"HZInterstitialAd shown",
 			"HZIncentivizedAd shown",
