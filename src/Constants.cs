@@ -14,7 +14,7 @@ public static class Constants {
 	/// <summary>
 	/// Level suffix for building numbered level scene names.
 	/// </summary>
-	public const string LEVE_SUFFIX = "Level";
+	public const string LEVEL_SUFFIX = "Level";
 	public const string LEVEL_MAIN_MENU = "MainMenu";
 
 	/// <summary>
