@@ -12,8 +12,6 @@ public enum Direction
 	Toggle = 0,
 	Forward = 1,
 }
-}
-namespace AnimationOrTween {
 
 public enum EnableCondition
 {
